@@ -1,2 +1,2 @@
-// Does the host's part: starts the script and plays 91 s of game time.
+// Starts the script and plays 91 s of game time.
 new CameraScript ().Play (91);

@@ -1,9 +1,9 @@
-// Stand-in for the game's side of the ads service: prints the unit ID each banner loads.
+// Stand-in for the game's ads side: prints the unit ID each banner loads.
 using System;
 
 public class AdsController {
 
-	static AdsController _instance = new AdsController ();
+	static AdsController _instance = new ();
 
 	public string topBannerUnitIdAndroid;
 	public string largeBannerUnitIdAndroid;

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what CameraScript calls, keeping game time itself.
+// Stand-in for the Unity engine: what CameraScript calls, keeping game time itself.
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -8,7 +8,7 @@ namespace UnityEngine {
 
 		List<(string name, float time, float rate)> _invokes = new ();
 
-		public object gameObject { get { return this; } }
+		public object gameObject => this;
 
 		public static void DontDestroyOnLoad (object target) {
 		}
@@ -17,7 +17,6 @@ namespace UnityEngine {
 			_invokes.Add ((methodName, time, repeatRate));
 		}
 
-		// The engine's part: Awake, Start, then game time stepped second by second.
 		public void Play (int seconds) {
 			Call ("Awake");
 			Call ("Start");
