@@ -11,8 +11,15 @@ public class CameraScript : MonoBehaviour {
 	private string largeBannerAdmob1 = "YOUR_LARGE_BANNER_AD_UNIT_ID_1";
 	private string largeBannerAdmob2 = "YOUR_LARGE_BANNER_AD_UNIT_ID_2";
 
+	static CameraScript _instance;
+
 	void Awake() {
 		// Keeps this object and its timers alive across scene loads.
+		if (_instance != null) {
+			Destroy (this);
+			return;
+		}
+		_instance = this;
 		DontDestroyOnLoad (gameObject);
 	}
 

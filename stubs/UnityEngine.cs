@@ -7,10 +7,15 @@ namespace UnityEngine {
 	public class MonoBehaviour {
 
 		List<(string name, float time, float rate)> _invokes = new ();
+		bool _destroyed;
 
 		public object gameObject => this;
 
 		public static void DontDestroyOnLoad (object target) {
+		}
+
+		public static void Destroy (object target) {
+			((MonoBehaviour) target)._destroyed = true;
 		}
 
 		public void InvokeRepeating (string methodName, float time, float repeatRate) {
@@ -27,7 +32,8 @@ namespace UnityEngine {
 		}
 
 		void Call (string methodName) {
-			GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke (this, null);
+			if (!_destroyed)
+				GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke (this, null);
 		}
 	}
 }

@@ -9,6 +9,7 @@ public class CameraScriptTests {
 		var output = new StringWriter ();
 		Console.SetOut (output);
 		new CameraScript ().Play (61);
+		new CameraScript ().Play (61);
 		Assert.Equal (new[] {
 			"YOUR_TOP_BANNER_AD_UNIT_ID_1", "YOUR_LARGE_BANNER_AD_UNIT_ID_1",
 			"YOUR_LARGE_BANNER_AD_UNIT_ID_2",
